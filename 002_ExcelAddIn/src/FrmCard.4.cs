@@ -1,0 +1,122 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.Excel;
+using RentaTix.BusinessObjects;
+
+namespace ExcelAddIn
+{
+    public partial class FrmCard : Form
+    {
+        private void button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Range selectedCell = Global.Application.ActiveCell;
+                // Row 1 has no row above, so nothing moves.
+                if (selectedCell.Row > 1)
+                {
+                    Range tmpSelectedCell = Global.ActiveWorkSheet.Cells[selectedCell.Row - 1, selectedCell.Column];
+
+                    // Stops at row 1 even if that row is hidden.
+                    while (tmpSelectedCell.Row > 1 && tmpSelectedCell.EntireRow.Hidden == true)
+                    {
+                        tmpSelectedCell = Global.ActiveWorkSheet.Cells[tmpSelectedCell.Row - 1, tmpSelectedCell.Column];
+                    }
+
+                    tmpSelectedCell.Select();
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Range selectedCell = Global.Application.ActiveCell;
+
+                Range tmpSelectedCell = Global.ActiveWorkSheet.Cells[selectedCell.Row + 1, selectedCell.Column];
+
+                // Skips downward past every hidden row.
+                while (tmpSelectedCell.EntireRow.Hidden == true)
+                {
+                    tmpSelectedCell = Global.ActiveWorkSheet.Cells[tmpSelectedCell.Row + 1, tmpSelectedCell.Column];
+                }
+
+                tmpSelectedCell.Select();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void numSupplierPackageQty_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.SupplierPackageQty);
+        }
+
+        private void numAmazonPackageQty_ValueChanged(object sender, EventArgs e)
+        {
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.AmazonSellerPackageQty);
+        }
+
+        private void cbxHighlight_CheckedChanged(object sender, EventArgs e)
+        {
+            // Programmatic updates during a form refresh must not restyle the sheet.
+            if (_isRefreshingForm)
+            {
+                return;
+            }
+            HighlightTheProduct(cbxHighlight.Checked);
+        }
+
+        public void HighlightTheProduct(bool isChecked, bool isFromRibbon = false)
+        {
+            try
+            {
+                if (isFromRibbon)
+                {
+                    // Setting Checked raises CheckedChanged, which calls back here with
+                    // isFromRibbon false to restyle the cell and notify the ribbon. If the value
+                    // is already equal, no event fires and nothing changes.
+                    cbxHighlight.Checked = isChecked;
+                }
+                else
+                {
+                    Range selectedCell = Global.Application.ActiveCell;
+
+                    // The style always goes on column 1 of the active row, whatever column is
+                    // selected.
+                    selectedCell = (Range)Global.ActiveWorkSheet.Cells[selectedCell.Row, 1];
+
+                    selectedCell.Style = isChecked ? "Data - Highlighted Info" : "Data - Regular";
+
+                    HighlightButtonArgs args = new HighlightButtonArgs
+                    {
+                        IsChecked = isChecked,
+                        IsFromRibbon = isFromRibbon
+                    };
+
+                    // IsFromRibbon is always false here, so the ribbon button just mirrors the
+                    // checkbox.
+                    Global.SetHighlightButtonChecked?.Invoke(this, args);
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
