@@ -28,8 +28,8 @@ namespace ExcelAddIn
                 // "Input Code". In either case the card stays blank after the clear above.
                 if (inputCodeIndex < 0 || currentRow <= 1) return;
 
-                string link = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASINCode);
-                string text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASINCode);
+                string link = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASIN);
+                string text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASIN);
                 _amazonDomain = link.Replace(text, "").Replace("/dp/", "").Replace("https://www.", "").Replace("https://", "");
                 lblASIN.Text = text;
                 // An empty ASIN stops the refresh before any link data is set, so the link labels
@@ -56,111 +56,111 @@ namespace ExcelAddIn
                 }
 
                 //linkli
-                lblParentASIN.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ParentASIN);
+                lblParentASIN.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Parent_ASIN);
                 lblParentASIN.Links[0].LinkData = "https://www." + _amazonDomain + "/dp/" + lblParentASIN.Text;
 
-                lblHasMultiASIN.Visible = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.HasMultiASIN) == "Yes";
+                lblHasMultiASIN.Visible = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Has_Multi_ASIN) == "Yes";
 
                 lblCanISell.Links[0].LinkData = "https://sellercentral." + _amazonDomain + "/abis/listing/syh?asin=" + lblASIN.Text + "#offer";
                 lblCanISell.Text = "Can I Sell it?";
 
                 // linkli
-                lblKeepa.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.KeepaLink);
+                lblKeepa.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Keepa_Link);
                 lblKeepa.Text = "Keepa";
 
                 // linkli
-                lblEbay.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.EBayLink);
+                lblEbay.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Ebay_Search_Link);
                 lblEbay.Text = "Ebay";
 
                 // linkli
-                lblCCC.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.CCCamel);
+                lblCCC.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.CamelCamelCamel_Link);
                 lblCCC.Text = "CCCamel";
 
                 // linkli
-                lblNewOffers.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.NewOffersLink);
+                lblNewOffers.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_New_Offers);
                 lblNewOffers.Text = "New";
 
                 // This is the same new-offers link with a Prime-eligible filter appended as a
                 // query parameter.
-                lblNewFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.NewOffersLink) + "&f_primeEligible=true";
+                lblNewFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_New_Offers) + "&f_primeEligible=true";
                 lblNewFBA.Text = "New FBA";
 
                 // linkli
-                lblUsed.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedOffersLink);
+                lblUsed.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Used_Offers);
                 lblUsed.Text = "Used";
 
-                lblUsedFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedOffersLink) + "&f_primeEligible=true";
+                lblUsedFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Used_Offers) + "&f_primeEligible=true";
                 lblUsedFBA.Text = "Used FBA";
 
 
 
                 // linkli
-                lblUsedLN.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedLikeNewLink);
+                lblUsedLN.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Like_New_Offers);
                 lblUsedLN.Text = "Like New";
 
                 // linkli
-                lblUsedVG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedVeryGoodLink);
+                lblUsedVG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Very_Good_Offers);
                 lblUsedVG.Text = "Very Good";
 
                 // linkli
-                lblUsedG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedGoodLink);
+                lblUsedG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Good_Offers);
                 lblUsedG.Text = "Good";
 
                 // linkli
-                lblUsedA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.UsedAcceptableLink);
+                lblUsedA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Acceptable_Offers);
                 lblUsedA.Text = "Acceptable";
 
-                lblBSR.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSR);
-                lblBSRPercentage.Text = "(" + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSRPercentage) + ")";
-                lblCategory.Text = "in " + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Category);
+                lblBSR.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Best_Sellers_Rank);
+                lblBSRPercentage.Text = "(" + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSR_Percent) + ")";
+                lblCategory.Text = "in " + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSR_Category);
 
-                lblDimensions.Text = GetDimensions(GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.PackageDimensions));
-                lblEstimatedSales.Text = string.Format("{0}    |    {1} per seller", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.EstimatedMonthlySales),
-                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.EstimatedMonthlySalesPerFBASeller));
-                lblWeight.Text = string.Format("{0} | {1}", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.PackageWeight),
-                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.PackageWeightPoundOunces));
+                lblDimensions.Text = GetDimensions(GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Package_Dimensions));
+                lblEstimatedSales.Text = string.Format("{0}    |    {1} per seller", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Estimated_Monthly_Sales),
+                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Estimated_Monthly_Share));
+                lblWeight.Text = string.Format("{0} | {1}", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Weight),
+                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Dimensional_Weight));
 
-                numPurchasePrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.PurchasePrice);
-                numSupplierPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.PackageQuantity);
-                numAmazonPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.AmazonPackageQuantity); 
+                numPurchasePrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Purchase_Price);
+                numSupplierPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Supplier_Package_Quantity);
+                numAmazonPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Amazon_Package_Quantity); 
 
-                numSuppShipping.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.InboundShipping);
-                numPrepCost.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Prep);
-                lblCostofGood.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CostOfGoods).ToString();
+                numSuppShipping.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Supplier_Shipping);
+                numPrepCost.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Preparation_Cost);
+                lblCostofGood.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Cost_of_Good_Before_Shipping).ToString();
 
-                numSellingPrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcSellingPrice);
+                numSellingPrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.My_Selling_Price_To_Estimate_Fees);
 
-                numReferral.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcReferalFee);
-                numVariableClosing.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.VariableClosing);
-                numFBMTotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcFBMTotalFees);
+                numReferral.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Referral_Fee);
+                numVariableClosing.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Variable_Closing_Fee);
+                numFBMTotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Total_Fees);
 
-                numFBAWeightHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcFBAWeightHandlingFee);
-                numFBAPickAndPack.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcFBAPickAndPackFee);
-                numFBAOrderHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcFBAOrderHandlingFee);
-                numFBAMonthlyStorage.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcMonthlyStorageFee);
-                numFBATotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcFBATotalFees);
+                numFBAWeightHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Weight_Handling_Fee);
+                numFBAPickAndPack.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Pick_And_Pack_Fee);
+                numFBAOrderHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Order_Handling);
+                numFBAMonthlyStorage.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Monthly_Storage_Fee);
+                numFBATotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Total_Fees);
 
-                numBBNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BuyBoxPrice);
-                numBBUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BuyBoxPriceUsed);
-                numListPrice.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ListPrice);
+                numBBNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Buybox_Landed_Price);
+                numBBUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Buybox_Landed_Price);
+                numListPrice.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.List_Price);
 
-                numLowestFBANew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.LowestFBA);
-                numLowestFBMNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.LowestFBM);
-                numLowestFBAUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.LowestFBAUsed);
-                numLowestFBMUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.LowestFBMUsed);
+                numLowestFBANew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Lowest_FBA_Landed_Price);
+                numLowestFBMNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Lowest_FBM_Landed_Price);
+                numLowestFBAUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Lowest_FBA_Landed_Price);
+                numLowestFBMUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Lowest_FBM_Landed_Price);
 
 
-                numShippingToCustomer.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ShippingToCustomerFBM);
-                numShippingToAmazon.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ShippingToAmazonFBA);
-                lblBEFBMPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcBuyboxWinnerPriceFBM).ToString();
-                lblBEFBAPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcBuyboxWinnerPriceFBA).ToString();
+                numShippingToCustomer.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Shipping_To_Customer);
+                numShippingToAmazon.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Shipping_To_Amazon);
+                lblBEFBMPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Selling_Price_For_Break_Even).ToString();
+                lblBEFBAPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Selling_Price_For_Break_Even).ToString();
 
-                lblFBMNetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcNetProfitFBM).ToString();
-                lblFBANetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcNetProfitFBA).ToString();
-                lblMarginFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcMarginFBM);
-                lblMarginFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcMarginFBA);
-                lblROIFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcROIFBM);
-                lblROIFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.CalcROIFBA);
+                lblFBMNetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Net_Profit).ToString();
+                lblFBANetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Net_Profit).ToString();
+                lblMarginFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Net_Margin);
+                lblMarginFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Net_Margin);
+                lblROIFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_ROI);
+                lblROIFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_ROI);
                 SetProfitColors(lblFBMNetProfit, false);
                 SetProfitColors(lblMarginFBM, false);
                 SetProfitColors(lblROIFBM, false);
@@ -202,12 +202,12 @@ namespace ExcelAddIn
                 int currentRow = currentCell != null ? currentCell.Row : 0;
                 // When there is no cell or the header row is selected, every slot is emptied and
                 // both counts show 0.
-                string newOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.AllNewOffers);
-                string usedOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.AllUsedOffers);
-                string newCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ActiveTotalNewRetrieved);
+                string newOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Lowest_New_Offers);
+                string usedOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Lowest_Used_Offers);
+                string newCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Offers_Count);
                 // A "-" count is shown as 0.
                 if (newCountStr == "-") newCountStr = "0";
-                string usedCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ActiveTotalUsedRetrieved);
+                string usedCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Offers_Count);
                 if (usedCountStr == "-") usedCountStr = "0";
                 // Offers are stored one per line in a single cell. A blank cell gives null, which
                 // counts as 0 competitive offers and clears all slots.

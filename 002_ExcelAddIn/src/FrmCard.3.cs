@@ -152,12 +152,12 @@ namespace ExcelAddIn
 
         private void numPurchasePrice_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.PurchasePrice);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.Purchase_Price);
         }
 
         private void numSuppShipping_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.SupplierShipping);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.Supplier_Shipping);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace ExcelAddIn
                 return;
             }
 
-            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.Asin);
+            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.ASIN);
 
             // Rows without an ASIN are not product rows and are left untouched.
             if (string.IsNullOrEmpty(asin))
@@ -207,22 +207,22 @@ namespace ExcelAddIn
 
         private void numPrepCost_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.PrepCost);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.Preparation_Cost);
         }
 
         private void numSellingPrice_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.SellingPrice);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.My_Selling_Price_To_Estimate_Fees);
         }
 
         private void numShippingToCustomer_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.ShippingCostToCustomer);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.FBM_Shipping_To_Customer);
         }
 
         private void numShippingToAmazon_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.ShippingCostToAmazon);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.FBA_Shipping_To_Amazon);
         }
 
         private void numericUpDown_Validating(object sender, CancelEventArgs e)
@@ -241,7 +241,7 @@ namespace ExcelAddIn
             }
 
             Microsoft.Office.Interop.Excel.Range ActiveCell = Global.Application.ActiveCell;
-            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.Asin);
+            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.ASIN);
             // Without a product row the value is reset to zero.
             if (string.IsNullOrEmpty(asin))
             {

@@ -54,12 +54,12 @@ namespace ExcelAddIn
 
         private void numSupplierPackageQty_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.SupplierPackageQty);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.Supplier_Package_Quantity);
         }
 
         private void numAmazonPackageQty_ValueChanged(object sender, EventArgs e)
         {
-            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.AmazonSellerPackageQty);
+            UpdateParametricValues((NumericUpDown)sender, AmazonColumn.Amazon_Package_Quantity);
         }
 
         private void cbxHighlight_CheckedChanged(object sender, EventArgs e)

@@ -1,9 +1,7 @@
 using System;
-using RentaTix.Utilities;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using RentaTix.BusinessObjects;
-using RentaTix.BusinessObjects.Analysis;
 using Office = Microsoft.Office.Core;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools.Excel;

@@ -5,7 +5,7 @@ namespace ExcelAddIn
     using System.Drawing;
     using System.Reflection;
     using System.Windows.Forms;
-    using BusinessObjects;
+    using RentaTix.BusinessObjects;
 
     public partial class FrmCard : Form
     {

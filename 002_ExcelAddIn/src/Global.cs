@@ -42,6 +42,18 @@ namespace ExcelAddIn
         public static List<string> ColumnNames = new List<string>();
 
         /// <summary>
+        /// Takes the active sheet, reads its header row and follows its selection; the handler is
+        /// hooked once however often the card is opened.
+        /// </summary>
+        public static void Initialize()
+        {
+            _activeWorksheet = Application.ActiveSheet;
+            GetColumnNames();
+            ActiveWorkSheet.SelectionChange -= CellSelectionChange;
+            ActiveWorkSheet.SelectionChange += CellSelectionChange;
+        }
+
+        /// <summary>
         /// Reads row 1 left to right and stops at the first cell whose formula is blank, so a gap
         /// in the header hides every column after it. Stores the displayed text, not the formula.
         /// </summary>
@@ -172,7 +184,7 @@ namespace ExcelAddIn
             }
 
             // The cost column is set to zero for both used and new items.
-            columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Cost_of_Item));
+            columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Supplier_Shipping));
             targetRange = ActiveWorkSheet.Range[ActiveWorkSheet.Cells[2, columnIndex + 1], ActiveWorkSheet.Cells[lastRow, columnIndex + 1]];
             if (isUsed)
             {

@@ -194,6 +194,12 @@ namespace ExcelAddIn
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButton1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnShowNewOffers;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnShowUsedOffers;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnHighlight;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnLowestNewFBM;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnLowestUsedFBM;
     }
     
     [System.Diagnostics.DebuggerNonUserCode]

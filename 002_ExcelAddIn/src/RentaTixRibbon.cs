@@ -1,4 +1,3 @@
-using BusinessObjects.Objects.Interfaces;
 using System.Windows.Forms;
 
 namespace ExcelAddIn
