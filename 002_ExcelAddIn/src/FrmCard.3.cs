@@ -144,7 +144,11 @@ namespace ExcelAddIn
         {
             if (e.Link.LinkData != null)
             {
-                Process.Start(e.Link.LinkData as string);
+                // Mono opens no URL by itself; on Linux xdg-open hands it to the system's browser.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + e.Link.LinkData + "\"");
+                else
+                    Process.Start(e.Link.LinkData as string);
 
                 return;
             }
