@@ -153,7 +153,7 @@ namespace ExcelAddIn
         public static void SetPricesAndCostsForFlip(bool isUsed = false)
         {
             var currentRow = CurrentCell.Row;
-            int columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Used_Lowest_FBM_Landed_Price));
+            int columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Purchase_Price));
             // UsedRange counts rows from the first used row, so this equals the last row only when
             // the used range starts at row 1.
             int lastRow = ActiveWorkSheet.UsedRange.Rows.Count;
@@ -170,9 +170,9 @@ namespace ExcelAddIn
             {
                 targetRange.Formula = @"=[@[New Lowest FBM Landed Price]]";
             }
-            // Both FBM and FBA target columns are found by their "Used" header names; the flag
-            // only chooses which source column the formula points to.
-            columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Used_Lowest_FBA_Landed_Price));
+            // The lowest FBM price becomes the purchase price and the lowest FBA price the selling
+            // price; the flag only chooses whether the formulas point to the new or used columns.
+            columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.My_Selling_Price_To_Estimate_Fees));
             targetRange = ActiveWorkSheet.Range[ActiveWorkSheet.Cells[2, columnIndex + 1], ActiveWorkSheet.Cells[lastRow, columnIndex + 1]];
             if (isUsed)
             {
@@ -183,7 +183,7 @@ namespace ExcelAddIn
                 targetRange.Formula = @"=[@[New Lowest FBA Landed Price]]";
             }
 
-            // The cost column is set to zero for both used and new items.
+            // Supplier shipping is set to zero for both used and new items.
             columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Supplier_Shipping));
             targetRange = ActiveWorkSheet.Range[ActiveWorkSheet.Cells[2, columnIndex + 1], ActiveWorkSheet.Cells[lastRow, columnIndex + 1]];
             if (isUsed)

@@ -123,7 +123,7 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>
         /// The value of a formula cell: =HYPERLINK("url","text") gives text, and =[@[Header]] gives
-        /// the same row's cell under that header; other formulas give #NAME?.
+        /// the same row's cell under that header (0 when it is empty); other formulas give #NAME?.
         /// </summary>
         internal object Evaluate(int row, int column, string formula)
         {
@@ -139,7 +139,7 @@ namespace Microsoft.Office.Interop.Excel
                 {
                     if (new Range(this, 1, col, 1, col).Text == reference.Groups[1].Value)
                     {
-                        return new Range(this, row, col, row, col).Value2;
+                        return new Range(this, row, col, row, col).Value2 ?? 0.0;
                     }
                 }
                 return "#REF!";

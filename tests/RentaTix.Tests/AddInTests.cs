@@ -192,6 +192,32 @@ namespace RentaTix.Tests
             Assert.Equal("Data - Highlighted Info", _book.Sheet.Cells[3, 1].Style.Value);
         }
 
+        [Theory]
+        [InlineData("btnLowestNewFBM", "New", 18.49, 19.99)]
+        [InlineData("btnLowestUsedFBM", "Used", 13.5, 14.99)]
+        public void FlipButtonsSetPurchaseAndSellingPricesAndZeroSupplierShipping(string button, string condition, double purchase, double selling)
+        {
+            OpenCard(2);
+            Button(button).PerformClick();
+
+            for (int row = 2; row <= 4; row++)
+            {
+                Assert.Equal($"=[@[{condition} Lowest FBM Landed Price]]", Cell(row, "Purchase Price").Formula);
+                Assert.Equal($"=[@[{condition} Lowest FBA Landed Price]]", Cell(row, "My Selling Price To Estimate Fees").Formula);
+                Assert.Equal(0.0, Cell(row, "Supplier Shipping").Value2);
+            }
+            Assert.Equal(18.49, Cell(2, "New Lowest FBM Landed Price").Value2);
+            Assert.Equal(19.99, Cell(2, "New Lowest FBA Landed Price").Value2);
+            Assert.Equal(13.5, Cell(2, "Used Lowest FBM Landed Price").Value2);
+            Assert.Equal(14.99, Cell(2, "Used Lowest FBA Landed Price").Value2);
+
+            Select(3);
+            Select(2);
+            Assert.Equal((decimal)purchase, Card<NumericUpDown>("numPurchasePrice").Value);
+            Assert.Equal((decimal)selling, Card<NumericUpDown>("numSellingPrice").Value);
+            Assert.Equal(0m, Card<NumericUpDown>("numSuppShipping").Value);
+        }
+
         [Fact]
         public void UpAndDownButtonsSkipHiddenRowsAndStopAtRowOne()
         {
