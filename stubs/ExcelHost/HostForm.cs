@@ -55,11 +55,13 @@ namespace ExcelHost
             var rowMenu = new ContextMenuStrip();
             rowMenu.Items.Add("Hide row", null, (s, e) => _workbook.Sheet.Cells[(int)rowMenu.Tag, 1].EntireRow.Hidden = true);
             rowMenu.Items.Add("Unhide all rows", null, (s, e) => _workbook.Sheet.UsedRange.EntireRow.Hidden = false);
-            _grid.RowHeaderMouseClick += (s, e) =>
+            rowMenu.Opening += (s, e) =>
             {
-                rowMenu.Tag = e.RowIndex + 1;
-                rowMenu.Show(_grid, _grid.PointToClient(Cursor.Position));
+                DataGridView.HitTestInfo hit = _grid.HitTest(_grid.PointToClient(Cursor.Position).X, _grid.PointToClient(Cursor.Position).Y);
+                rowMenu.Tag = hit.RowIndex + 1;
+                e.Cancel = hit.Type != DataGridViewHitTestType.RowHeader;
             };
+            _grid.ContextMenuStrip = rowMenu;
 
             Controls.Add(_grid);
             Controls.Add(ribbon);
@@ -88,6 +90,7 @@ namespace ExcelHost
             {
                 control.Enabled = button.Enabled;
                 control.Checked = toggle?.Checked ?? false;
+                control.BackColor = control.Checked ? Color.LightSkyBlue : SystemColors.Control;
             };
             button.Changed += show;
             show(null, null);

@@ -24,9 +24,6 @@ namespace Microsoft.Office.Tools.Ribbon
 
     public class RibbonControlEventArgs : EventArgs
     {
-        public RibbonControlEventArgs(RibbonControl control) { Control = control; }
-
-        public RibbonControl Control { get; }
     }
 
     public class RibbonUIEventArgs : EventArgs
@@ -121,7 +118,7 @@ namespace Microsoft.Office.Tools.Ribbon
         /// <summary>
         /// Called by the host when the user clicks the control.
         /// </summary>
-        public virtual void PerformClick() => Click?.Invoke(this, new RibbonControlEventArgs(this));
+        public virtual void PerformClick() => Click?.Invoke(this, new RibbonControlEventArgs());
     }
 
     public class RibbonToggleButton : RibbonButton
