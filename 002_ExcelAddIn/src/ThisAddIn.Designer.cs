@@ -14,7 +14,6 @@ namespace ExcelAddIn
         {
             base.Initialize();
             this.Application = this.GetHostItem<Microsoft.Office.Interop.Excel.Application>(typeof(Microsoft.Office.Interop.Excel.Application), "Application");
-            Globals.ThisAddIn = this;
         }
 
         protected override void FinishInitialization()
@@ -28,8 +27,6 @@ namespace ExcelAddIn
         private Globals()
         {
         }
-
-        internal static ThisAddIn ThisAddIn { get; set; }
 
         internal static global::Microsoft.Office.Tools.Excel.ApplicationFactory Factory { get; set; }
     }
