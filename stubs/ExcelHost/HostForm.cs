@@ -113,7 +113,6 @@ namespace ExcelHost
                     _grid.Columns[col - 1].SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
                 if (_grid.RowCount < used.Rows.Count) _grid.RowCount = used.Rows.Count;
-                Range current = _workbook.Application.ActiveCell;
                 foreach (DataGridViewRow row in _grid.Rows)
                 {
                     row.HeaderCell.Value = (row.Index + 1).ToString();
@@ -127,7 +126,7 @@ namespace ExcelHost
                     if (hidden && _grid.CurrentCell?.RowIndex == row.Index) _grid.CurrentCell = null;
                     row.Visible = !hidden;
                 }
-                if (_grid.CurrentCell == null && current != null) ShowSelection();
+                if (_grid.CurrentCell == null) ShowSelection();
             }
             finally
             {
