@@ -152,6 +152,7 @@ namespace ExcelAddIn
         /// </summary>
         public static void SetPricesAndCostsForFlip(bool isUsed = false)
         {
+            Initialize();
             var currentRow = CurrentCell.Row;
             int columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Purchase_Price));
             // UsedRange counts rows from the first used row, so this equals the last row only when

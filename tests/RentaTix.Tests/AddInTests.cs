@@ -197,7 +197,7 @@ namespace RentaTix.Tests
         [InlineData("btnLowestUsedFBM", "Used", 13.5, 14.99)]
         public void FlipButtonsSetPurchaseAndSellingPricesAndZeroSupplierShipping(string button, string condition, double purchase, double selling)
         {
-            OpenCard(2);
+            Select(2);
             Button(button).PerformClick();
 
             for (int row = 2; row <= 4; row++)
@@ -211,8 +211,7 @@ namespace RentaTix.Tests
             Assert.Equal(13.5, Cell(2, "Used Lowest FBM Landed Price").Value2);
             Assert.Equal(14.99, Cell(2, "Used Lowest FBA Landed Price").Value2);
 
-            Select(3);
-            Select(2);
+            OpenCard(2);
             Assert.Equal((decimal)purchase, Card<NumericUpDown>("numPurchasePrice").Value);
             Assert.Equal((decimal)selling, Card<NumericUpDown>("numSellingPrice").Value);
             Assert.Equal(0m, Card<NumericUpDown>("numSuppShipping").Value);
