@@ -43,7 +43,7 @@ namespace ExcelAddIn
 
         /// <summary>
         /// Takes the active sheet, reads its header row and follows its selection; the handler is
-        /// hooked once however often the card is opened.
+        /// hooked once however often the card is opened or a flip runs.
         /// </summary>
         public static void Initialize()
         {
