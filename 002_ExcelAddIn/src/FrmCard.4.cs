@@ -38,9 +38,11 @@ namespace ExcelAddIn
                 Range selectedCell = Global.Application.ActiveCell;
 
                 Range tmpSelectedCell = Global.ActiveWorkSheet.Cells[selectedCell.Row + 1, selectedCell.Column];
+                int lastRow = Global.ActiveWorkSheet.UsedRange.Rows.Count;
 
-                // Skips downward past every hidden row.
-                while (tmpSelectedCell.EntireRow.Hidden == true)
+                // Skips downward past hidden rows; stops at the first row after the used range even
+                // if that row is hidden.
+                while (tmpSelectedCell.Row <= lastRow && tmpSelectedCell.EntireRow.Hidden == true)
                 {
                     tmpSelectedCell = Global.ActiveWorkSheet.Cells[tmpSelectedCell.Row + 1, tmpSelectedCell.Column];
                 }

@@ -218,7 +218,7 @@ namespace RentaTix.Tests
         }
 
         [Fact]
-        public void UpAndDownButtonsSkipHiddenRowsAndStopAtRowOne()
+        public void UpAndDownButtonsSkipHiddenRowsAndStopAtRowOneOrAfterTheUsedRows()
         {
             OpenCard(2);
             _book.Sheet.Cells[3, 1].EntireRow.Hidden = true;
@@ -233,6 +233,11 @@ namespace RentaTix.Tests
             Card<Button>("button1").PerformClick();
             Card<Button>("button1").PerformClick();
             Assert.Equal(1, _book.Application.ActiveCell.Row);
+
+            Select(2);
+            _book.Sheet.Range[_book.Sheet.Cells[3, 1], _book.Sheet.Cells[Worksheet.MaxRows, 1]].EntireRow.Hidden = true;
+            Card<Button>("button2").PerformClick();
+            Assert.Equal(5, _book.Application.ActiveCell.Row);
         }
 
         [Fact]
