@@ -156,9 +156,13 @@ namespace ExcelAddIn
             var currentRow = CurrentCell.Row;
             int columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Purchase_Price));
             // UsedRange counts rows from the first used row, so this equals the last row only when
-            // the used range starts at row 1.
+            // the used range starts at row 1. A sheet with the header row alone has no row to set.
             int lastRow = ActiveWorkSheet.UsedRange.Rows.Count;
             int lastColumn = ActiveWorkSheet.UsedRange.Columns.Count;
+            if (lastRow < 2)
+            {
+                return;
+            }
 
             Range targetRange = ActiveWorkSheet.Range[ActiveWorkSheet.Cells[2, columnIndex + 1], ActiveWorkSheet.Cells[lastRow, columnIndex + 1]];
             if (isUsed)

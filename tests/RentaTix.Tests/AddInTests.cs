@@ -215,6 +215,13 @@ namespace RentaTix.Tests
             Assert.Equal((decimal)purchase, Card<NumericUpDown>("numPurchasePrice").Value);
             Assert.Equal((decimal)selling, Card<NumericUpDown>("numSellingPrice").Value);
             Assert.Equal(0m, Card<NumericUpDown>("numSuppShipping").Value);
+
+            // With the header row alone there is no data row, and the header names stay.
+            _book.Sheet.Range[_book.Sheet.Cells[2, 1], _book.Sheet.Cells[4, Global.ColumnNames.Count]].Value2 = null;
+            Button(button).PerformClick();
+            Assert.Equal("Purchase Price", Cell(1, "Purchase Price").Formula);
+            Assert.Equal("My Selling Price To Estimate Fees", Cell(1, "My Selling Price To Estimate Fees").Formula);
+            Assert.Null(Cell(2, "Supplier Shipping").Value2);
         }
 
         [Fact]
