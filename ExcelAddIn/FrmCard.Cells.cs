@@ -130,7 +130,7 @@ namespace ExcelAddIn
 
         #region Button Events
 
-        private void label6_Click(object sender, EventArgs e)
+        private void lblInputCodeCaption_Click(object sender, EventArgs e)
         {
             string columnName = Global.ColumnNames.FirstOrDefault(p => p.StartsWith("Input Code"));
             int columnIndex = Global.ColumnNames.IndexOf(columnName);
@@ -140,7 +140,7 @@ namespace ExcelAddIn
             lblInputCode.Text = (string)ActiveCell.Worksheet.Cells[activeRow, columnIndex + 1].Text;
         }
 
-        private void lblCanISell_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lblLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             if (e.Link.LinkData != null)
             {

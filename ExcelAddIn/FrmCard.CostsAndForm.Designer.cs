@@ -737,7 +737,7 @@ namespace ExcelAddIn
             this.gbxUsedOffers.Controls.Add(this.lblUsedRating18);
             this.gbxUsedOffers.Controls.Add(this.lblStar01);
             this.gbxUsedOffers.Controls.Add(this.lblUsedRating09);
-            this.gbxUsedOffers.Controls.Add(this.label137);
+            this.gbxUsedOffers.Controls.Add(this.lblUsedOffersCount);
             this.gbxUsedOffers.Controls.Add(this.lblUsedRating19);
             this.gbxUsedOffers.Controls.Add(this.lblUsedPrice20);
             this.gbxUsedOffers.Controls.Add(this.lblUsedPercentage09);

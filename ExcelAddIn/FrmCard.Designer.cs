@@ -6,7 +6,7 @@ namespace ExcelAddIn {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmCard));
             this.lblASIN = new System.Windows.Forms.LinkLabel();
             this.lblTitle = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.lblInputCodeCaption = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.numPurchasePrice = new System.Windows.Forms.NumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
@@ -95,8 +95,8 @@ namespace ExcelAddIn {
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.cbxHighlight = new System.Windows.Forms.CheckBox();
             this.lblInputCode = new System.Windows.Forms.LinkLabel();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnDown = new System.Windows.Forms.Button();
+            this.btnUp = new System.Windows.Forms.Button();
             this.lblHasMultiASIN = new System.Windows.Forms.Label();
             this.label156 = new System.Windows.Forms.Label();
             this.label159 = new System.Windows.Forms.Label();
@@ -157,7 +157,7 @@ namespace ExcelAddIn {
             this.lblNewPrice17 = new System.Windows.Forms.Label();
             this.lblNewPrice08 = new System.Windows.Forms.Label();
             this.lblNewPrice07 = new System.Windows.Forms.Label();
-            this.label136 = new System.Windows.Forms.Label();
+            this.lblNewOffersCount = new System.Windows.Forms.Label();
             this.lblNewPrice11 = new System.Windows.Forms.Label();
             this.lblNewFBA20 = new System.Windows.Forms.LinkLabel();
             this.lblNewFBA19 = new System.Windows.Forms.LinkLabel();
@@ -204,7 +204,7 @@ namespace ExcelAddIn {
             this.lblStar05 = new System.Windows.Forms.Label();
             this.lblStar11 = new System.Windows.Forms.Label();
             this.lblStar01 = new System.Windows.Forms.Label();
-            this.label137 = new System.Windows.Forms.Label();
+            this.lblUsedOffersCount = new System.Windows.Forms.Label();
             this.lblUsedPrice20 = new System.Windows.Forms.Label();
             this.lblUsedPrice10 = new System.Windows.Forms.Label();
             this.lblUsedPrice19 = new System.Windows.Forms.Label();
@@ -359,7 +359,7 @@ namespace ExcelAddIn {
             this.lblASIN.TabIndex = 0;
             this.lblASIN.TabStop = true;
             this.lblASIN.Text = "BNASDA2366";
-            this.lblASIN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblASIN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblTitle
             // 
@@ -372,17 +372,17 @@ namespace ExcelAddIn {
             this.lblTitle.Text = resources.GetString("lblTitle.Text");
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // label6
+            // lblInputCodeCaption
             // 
-            this.label6.AutoSize = true;
-            this.label6.Font = new System.Drawing.Font("Century Gothic", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label6.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.label6.Location = new System.Drawing.Point(9, 69);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(65, 15);
-            this.label6.TabIndex = 8;
-            this.label6.Text = "Input Code";
-            this.label6.Click += new System.EventHandler(this.label6_Click);
+            this.lblInputCodeCaption.AutoSize = true;
+            this.lblInputCodeCaption.Font = new System.Drawing.Font("Century Gothic", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblInputCodeCaption.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblInputCodeCaption.Location = new System.Drawing.Point(9, 69);
+            this.lblInputCodeCaption.Name = "lblInputCodeCaption";
+            this.lblInputCodeCaption.Size = new System.Drawing.Size(65, 15);
+            this.lblInputCodeCaption.TabIndex = 8;
+            this.lblInputCodeCaption.Text = "Input Code";
+            this.lblInputCodeCaption.Click += new System.EventHandler(this.lblInputCodeCaption_Click);
             // 
             // label8
             // 
@@ -608,7 +608,7 @@ namespace ExcelAddIn {
             this.lblNewFBA02.TabStop = true;
             this.lblNewFBA02.Text = "FBA";
             this.lblNewFBA02.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblNewFBA02.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblNewFBA02.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblNewFBA01
             // 
@@ -621,7 +621,7 @@ namespace ExcelAddIn {
             this.lblNewFBA01.TabStop = true;
             this.lblNewFBA01.Text = "FBA";
             this.lblNewFBA01.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lblNewFBA01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblNewFBA01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblNewPrice06
             // 
@@ -696,7 +696,7 @@ namespace ExcelAddIn {
             this.lblNewOffers.TabStop = true;
             this.lblNewOffers.Text = "New";
             this.lblNewOffers.Visible = false;
-            this.lblNewOffers.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblNewOffers.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblUsed
             // 
@@ -710,7 +710,7 @@ namespace ExcelAddIn {
             this.lblUsed.TabStop = true;
             this.lblUsed.Text = "Used";
             this.lblUsed.Visible = false;
-            this.lblUsed.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblUsed.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblUsedLN
             // 
@@ -724,7 +724,7 @@ namespace ExcelAddIn {
             this.lblUsedLN.TabStop = true;
             this.lblUsedLN.Text = "Like New";
             this.lblUsedLN.Visible = false;
-            this.lblUsedLN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblUsedLN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblUsedVG
             // 
@@ -738,7 +738,7 @@ namespace ExcelAddIn {
             this.lblUsedVG.TabStop = true;
             this.lblUsedVG.Text = "Very Good";
             this.lblUsedVG.Visible = false;
-            this.lblUsedVG.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblUsedVG.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblUsedG
             // 
@@ -752,7 +752,7 @@ namespace ExcelAddIn {
             this.lblUsedG.TabStop = true;
             this.lblUsedG.Text = "Good";
             this.lblUsedG.Visible = false;
-            this.lblUsedG.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblUsedG.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblUsedA
             // 
@@ -766,7 +766,7 @@ namespace ExcelAddIn {
             this.lblUsedA.TabStop = true;
             this.lblUsedA.Text = "Acceptable";
             this.lblUsedA.Visible = false;
-            this.lblUsedA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblUsedA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // numSellingPrice
             // 
@@ -820,7 +820,7 @@ namespace ExcelAddIn {
             this.lblKeepa.TabIndex = 7;
             this.lblKeepa.TabStop = true;
             this.lblKeepa.Text = "Keepa";
-            this.lblKeepa.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblKeepa.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // lblCanISell
             // 
@@ -832,7 +832,7 @@ namespace ExcelAddIn {
             this.lblCanISell.TabIndex = 10;
             this.lblCanISell.TabStop = true;
             this.lblCanISell.Text = "Can I sell it?";
-            this.lblCanISell.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            this.lblCanISell.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
             // 
             // label70
             // 

@@ -303,8 +303,8 @@ namespace ExcelAddIn
 
             groupBox2.Controls.Add(cbxHighlight);
             groupBox2.Controls.Add(lblInputCode);
-            groupBox2.Controls.Add(button2);
-            groupBox2.Controls.Add(button1);
+            groupBox2.Controls.Add(btnDown);
+            groupBox2.Controls.Add(btnUp);
             groupBox2.Controls.Add(lblHasMultiASIN);
             groupBox2.Controls.Add(label156);
             groupBox2.Controls.Add(label159);
@@ -313,7 +313,7 @@ namespace ExcelAddIn
             groupBox2.Controls.Add(lblWeight);
             groupBox2.Controls.Add(label65);
             groupBox2.Controls.Add(lblTitle);
-            groupBox2.Controls.Add(label6);
+            groupBox2.Controls.Add(lblInputCodeCaption);
             groupBox2.Controls.Add(lblASIN);
             groupBox2.Controls.Add(label61);
             groupBox2.Controls.Add(lblCanISell);
@@ -354,27 +354,27 @@ namespace ExcelAddIn
             lblInputCode.TabIndex = 84;
             lblInputCode.TabStop = true;
             lblInputCode.Text = "1234567890123";
-            lblInputCode.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblInputCode.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
-            button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            button2.Font = new System.Drawing.Font("Wingdings", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
-            button2.Location = new System.Drawing.Point(492, 40);
-            button2.Name = "button2";
-            button2.Size = new System.Drawing.Size(25, 25);
-            button2.TabIndex = 4;
-            button2.Text = "â\r\n";
-            button2.UseVisualStyleBackColor = true;
-            button2.Click += new System.EventHandler(this.button2_Click);
+            btnDown.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnDown.Font = new System.Drawing.Font("Wingdings", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
+            btnDown.Location = new System.Drawing.Point(492, 40);
+            btnDown.Name = "btnDown";
+            btnDown.Size = new System.Drawing.Size(25, 25);
+            btnDown.TabIndex = 4;
+            btnDown.Text = "â\r\n";
+            btnDown.UseVisualStyleBackColor = true;
+            btnDown.Click += new System.EventHandler(this.btnDown_Click);
 
-            button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            button1.Font = new System.Drawing.Font("Wingdings", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
-            button1.Location = new System.Drawing.Point(492, 12);
-            button1.Name = "button1";
-            button1.Size = new System.Drawing.Size(25, 25);
-            button1.TabIndex = 3;
-            button1.Text = "á\r\n";
-            button1.UseVisualStyleBackColor = true;
-            button1.Click += new System.EventHandler(this.button1_Click);
+            btnUp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnUp.Font = new System.Drawing.Font("Wingdings", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(2)));
+            btnUp.Location = new System.Drawing.Point(492, 12);
+            btnUp.Name = "btnUp";
+            btnUp.Size = new System.Drawing.Size(25, 25);
+            btnUp.TabIndex = 3;
+            btnUp.Text = "á\r\n";
+            btnUp.UseVisualStyleBackColor = true;
+            btnUp.Click += new System.EventHandler(this.btnUp_Click);
 
             lblHasMultiASIN.AutoSize = true;
             lblHasMultiASIN.BackColor = System.Drawing.Color.Transparent;
@@ -418,7 +418,7 @@ namespace ExcelAddIn
             lblParentASIN.TabIndex = 1;
             lblParentASIN.TabStop = true;
             lblParentASIN.Text = "BNASDA2366";
-            lblParentASIN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblParentASIN.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             lblWeight.AutoSize = true;
             lblWeight.Font = new System.Drawing.Font("Century Gothic", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -452,7 +452,7 @@ namespace ExcelAddIn
             lblCCC.TabIndex = 9;
             lblCCC.TabStop = true;
             lblCCC.Text = "CCCamel";
-            lblCCC.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblCCC.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             lblEbay.AutoSize = true;
             lblEbay.Font = new System.Drawing.Font("Century Gothic", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -462,7 +462,7 @@ namespace ExcelAddIn
             lblEbay.TabIndex = 8;
             lblEbay.TabStop = true;
             lblEbay.Text = "Ebay";
-            lblEbay.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblEbay.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             gbxNewOffers.Controls.Add(label23);
             gbxNewOffers.Controls.Add(label24);
@@ -523,7 +523,7 @@ namespace ExcelAddIn
             gbxNewOffers.Controls.Add(lblNewPrice17);
             gbxNewOffers.Controls.Add(lblNewPrice08);
             gbxNewOffers.Controls.Add(lblNewPrice07);
-            gbxNewOffers.Controls.Add(label136);
+            gbxNewOffers.Controls.Add(lblNewOffersCount);
             gbxNewOffers.Controls.Add(lblNewPrice11);
             gbxNewOffers.Controls.Add(label21);
             gbxNewOffers.Controls.Add(lblNewPrice01);
@@ -615,7 +615,7 @@ namespace ExcelAddIn
             lblNewFBA.TabStop = true;
             lblNewFBA.Text = "New FBA";
             lblNewFBA.Visible = false;
-            lblNewFBA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblNewFBA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             lblNewPercentage12.Location = new System.Drawing.Point(131, 409);
             lblNewPercentage12.Name = "lblNewPercentage12";
@@ -949,13 +949,13 @@ namespace ExcelAddIn
             lblNewPrice07.MouseEnter += new System.EventHandler(this.lblOfferPrice_MouseEnter);
             lblNewPrice07.MouseLeave += new System.EventHandler(this.lblOfferPrice_MouseLeave);
 
-            label136.AutoSize = true;
-            label136.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            label136.Location = new System.Drawing.Point(6, 37);
-            label136.Name = "label136";
-            label136.Size = new System.Drawing.Size(170, 16);
-            label136.TabIndex = 36;
-            label136.Text = "(Total:45 Competitive: 12)";
+            lblNewOffersCount.AutoSize = true;
+            lblNewOffersCount.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblNewOffersCount.Location = new System.Drawing.Point(6, 37);
+            lblNewOffersCount.Name = "lblNewOffersCount";
+            lblNewOffersCount.Size = new System.Drawing.Size(170, 16);
+            lblNewOffersCount.TabIndex = 36;
+            lblNewOffersCount.Text = "(Total:45 Competitive: 12)";
 
             lblNewPrice11.BackColor = System.Drawing.Color.White;
             lblNewPrice11.Location = new System.Drawing.Point(16, 388);
@@ -977,7 +977,7 @@ namespace ExcelAddIn
             lblNewFBA20.TabStop = true;
             lblNewFBA20.Text = "FBM";
             lblNewFBA20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA20.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblNewFBA20.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             lblNewFBA19.BackColor = System.Drawing.Color.Moccasin;
             lblNewFBA19.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
@@ -988,7 +988,7 @@ namespace ExcelAddIn
             lblNewFBA19.TabStop = true;
             lblNewFBA19.Text = "FBA";
             lblNewFBA19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA19.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCanISell_LinkClicked_1);
+            lblNewFBA19.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblLink_LinkClicked);
 
             lblNewFBA10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(206)))), ((int)(((byte)(237)))), ((int)(((byte)(255)))));
             lblNewFBA10.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;

@@ -214,8 +214,8 @@ namespace ExcelAddIn
                 string[] newOffersArr = string.IsNullOrWhiteSpace(newOffersStr) ? null : newOffersStr.Split(new char[] { '\n' });
                 string[] usedOffersArr = string.IsNullOrWhiteSpace(usedOffersStr) ? null : usedOffersStr.Split(new char[] { '\n' });
 
-                label136.Text = string.Format("(Total:{0} Competitive: {1})", newCountStr, newOffersArr != null ? newOffersArr.Length : 0);
-                label137.Text = string.Format("(Total:{0} Competitive: {1})", usedCountStr, usedOffersArr != null ? usedOffersArr.Length : 0);
+                lblNewOffersCount.Text = string.Format("(Total:{0} Competitive: {1})", newCountStr, newOffersArr != null ? newOffersArr.Length : 0);
+                lblUsedOffersCount.Text = string.Format("(Total:{0} Competitive: {1})", usedCountStr, usedOffersArr != null ? usedOffersArr.Length : 0);
 
                 // The form has exactly twenty numbered slots per side. Slots beyond the number of
                 // offers are blanked, so shorter lists do not leave stale rows.

@@ -7,7 +7,7 @@ namespace ExcelAddIn
 {
     public partial class FrmCard : Form
     {
-        private void button1_Click(object sender, EventArgs e)
+        private void btnUp_Click(object sender, EventArgs e)
         {
             try
             {
@@ -31,7 +31,7 @@ namespace ExcelAddIn
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnDown_Click(object sender, EventArgs e)
         {
             try
             {

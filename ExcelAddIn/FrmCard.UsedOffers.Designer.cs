@@ -11,7 +11,7 @@ namespace ExcelAddIn
             lblNewFBA10.TabStop = true;
             lblNewFBA10.Text = "FBM";
             lblNewFBA10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA10.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA10.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA18
             // 
@@ -24,7 +24,7 @@ namespace ExcelAddIn
             lblNewFBA18.TabStop = true;
             lblNewFBA18.Text = "FBA";
             lblNewFBA18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA18.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA18.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA09
             // 
@@ -37,7 +37,7 @@ namespace ExcelAddIn
             lblNewFBA09.TabStop = true;
             lblNewFBA09.Text = "FBA";
             lblNewFBA09.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA09.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA09.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA17
             // 
@@ -50,7 +50,7 @@ namespace ExcelAddIn
             lblNewFBA17.TabStop = true;
             lblNewFBA17.Text = "FBM";
             lblNewFBA17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA17.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA17.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA08
             // 
@@ -63,7 +63,7 @@ namespace ExcelAddIn
             lblNewFBA08.TabStop = true;
             lblNewFBA08.Text = "FBA";
             lblNewFBA08.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA08.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA08.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA16
             // 
@@ -76,7 +76,7 @@ namespace ExcelAddIn
             lblNewFBA16.TabStop = true;
             lblNewFBA16.Text = "FBM";
             lblNewFBA16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA16.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA16.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA07
             // 
@@ -89,7 +89,7 @@ namespace ExcelAddIn
             lblNewFBA07.TabStop = true;
             lblNewFBA07.Text = "FBM";
             lblNewFBA07.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA07.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA07.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA15
             // 
@@ -102,7 +102,7 @@ namespace ExcelAddIn
             lblNewFBA15.TabStop = true;
             lblNewFBA15.Text = "FBA";
             lblNewFBA15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA15.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA15.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA06
             // 
@@ -115,7 +115,7 @@ namespace ExcelAddIn
             lblNewFBA06.TabStop = true;
             lblNewFBA06.Text = "FBM";
             lblNewFBA06.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA06.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA06.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewPrice12
             // 
@@ -140,7 +140,7 @@ namespace ExcelAddIn
             lblNewFBA05.TabStop = true;
             lblNewFBA05.Text = "FBA";
             lblNewFBA05.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA05.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA05.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA14
             // 
@@ -153,7 +153,7 @@ namespace ExcelAddIn
             lblNewFBA14.TabStop = true;
             lblNewFBA14.Text = "FBM";
             lblNewFBA14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA14.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA14.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA13
             // 
@@ -166,7 +166,7 @@ namespace ExcelAddIn
             lblNewFBA13.TabStop = true;
             lblNewFBA13.Text = "FBA";
             lblNewFBA13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA04
             // 
@@ -179,7 +179,7 @@ namespace ExcelAddIn
             lblNewFBA04.TabStop = true;
             lblNewFBA04.Text = "FBM";
             lblNewFBA04.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA04.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA04.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA12
             // 
@@ -192,7 +192,7 @@ namespace ExcelAddIn
             lblNewFBA12.TabStop = true;
             lblNewFBA12.Text = "FBA";
             lblNewFBA12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewFBA03
             // 
@@ -205,7 +205,7 @@ namespace ExcelAddIn
             lblNewFBA03.TabStop = true;
             lblNewFBA03.Text = "FBA";
             lblNewFBA03.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA03.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA03.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewPrice13
             // 
@@ -230,7 +230,7 @@ namespace ExcelAddIn
             lblNewFBA11.TabStop = true;
             lblNewFBA11.Text = "FBA";
             lblNewFBA11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblNewFBA11.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblNewFBA11.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblNewPrice14
             // 
@@ -294,7 +294,7 @@ namespace ExcelAddIn
             lblUsedFBA.TabStop = true;
             lblUsedFBA.Text = "Used FBA";
             lblUsedFBA.Visible = false;
-            lblUsedFBA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblStar20
             // 
@@ -516,15 +516,15 @@ namespace ExcelAddIn
             lblStar01.Text = "««««";
             lblStar01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label137
+            // lblUsedOffersCount
             // 
-            label137.AutoSize = true;
-            label137.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            label137.Location = new System.Drawing.Point(11, 36);
-            label137.Name = "label137";
-            label137.Size = new System.Drawing.Size(163, 16);
-            label137.TabIndex = 107;
-            label137.Text = "(Total:35 Competitive: 7)";
+            lblUsedOffersCount.AutoSize = true;
+            lblUsedOffersCount.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblUsedOffersCount.Location = new System.Drawing.Point(11, 36);
+            lblUsedOffersCount.Name = "lblUsedOffersCount";
+            lblUsedOffersCount.Size = new System.Drawing.Size(163, 16);
+            lblUsedOffersCount.TabIndex = 107;
+            lblUsedOffersCount.Text = "(Total:35 Competitive: 7)";
             // 
             // lblUsedPrice20
             // 
@@ -639,7 +639,7 @@ namespace ExcelAddIn
             lblUsedFBA11.TabStop = true;
             lblUsedFBA11.Text = "FBM";
             lblUsedFBA11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA11.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA11.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA01
             // 
@@ -652,7 +652,7 @@ namespace ExcelAddIn
             lblUsedFBA01.TabStop = true;
             lblUsedFBA01.Text = "FBM";
             lblUsedFBA01.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA01.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition17
             // 
@@ -713,7 +713,7 @@ namespace ExcelAddIn
             lblUsedFBA12.TabStop = true;
             lblUsedFBA12.Text = "FBA";
             lblUsedFBA12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA02
             // 
@@ -726,7 +726,7 @@ namespace ExcelAddIn
             lblUsedFBA02.TabStop = true;
             lblUsedFBA02.Text = "FBA";
             lblUsedFBA02.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA02.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA02.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition18
             // 
@@ -757,7 +757,7 @@ namespace ExcelAddIn
             lblUsedFBA13.TabStop = true;
             lblUsedFBA13.Text = "FBA";
             lblUsedFBA13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA03
             // 
@@ -770,7 +770,7 @@ namespace ExcelAddIn
             lblUsedFBA03.TabStop = true;
             lblUsedFBA03.Text = "FBA";
             lblUsedFBA03.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA03.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA03.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedPercentage14
             // 
@@ -810,7 +810,7 @@ namespace ExcelAddIn
             lblUsedFBA14.TabStop = true;
             lblUsedFBA14.Text = "FBM";
             lblUsedFBA14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA14.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA14.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA04
             // 
@@ -823,7 +823,7 @@ namespace ExcelAddIn
             lblUsedFBA04.TabStop = true;
             lblUsedFBA04.Text = "FBM";
             lblUsedFBA04.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA04.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA04.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA15
             // 
@@ -836,7 +836,7 @@ namespace ExcelAddIn
             lblUsedFBA15.TabStop = true;
             lblUsedFBA15.Text = "FBM";
             lblUsedFBA15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA15.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA15.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA05
             // 
@@ -849,7 +849,7 @@ namespace ExcelAddIn
             lblUsedFBA05.TabStop = true;
             lblUsedFBA05.Text = "FBM";
             lblUsedFBA05.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA05.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA05.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition12
             // 
@@ -889,7 +889,7 @@ namespace ExcelAddIn
             lblUsedFBA16.TabStop = true;
             lblUsedFBA16.Text = "FBM";
             lblUsedFBA16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA16.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA16.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA06
             // 
@@ -902,7 +902,7 @@ namespace ExcelAddIn
             lblUsedFBA06.TabStop = true;
             lblUsedFBA06.Text = "FBM";
             lblUsedFBA06.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA06.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA06.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition19
             // 
@@ -933,7 +933,7 @@ namespace ExcelAddIn
             lblUsedFBA17.TabStop = true;
             lblUsedFBA17.Text = "FBM";
             lblUsedFBA17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA17.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA17.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA07
             // 
@@ -946,7 +946,7 @@ namespace ExcelAddIn
             lblUsedFBA07.TabStop = true;
             lblUsedFBA07.Text = "FBM";
             lblUsedFBA07.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA07.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA07.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedPercentage16
             // 
@@ -1001,7 +1001,7 @@ namespace ExcelAddIn
             lblUsedFBA18.TabStop = true;
             lblUsedFBA18.Text = "FBA";
             lblUsedFBA18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA18.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA18.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA08
             // 
@@ -1014,7 +1014,7 @@ namespace ExcelAddIn
             lblUsedFBA08.TabStop = true;
             lblUsedFBA08.Text = "FBA";
             lblUsedFBA08.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA08.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA08.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA19
             // 
@@ -1027,7 +1027,7 @@ namespace ExcelAddIn
             lblUsedFBA19.TabStop = true;
             lblUsedFBA19.Text = "FBM";
             lblUsedFBA19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA19.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA19.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA09
             // 
@@ -1040,7 +1040,7 @@ namespace ExcelAddIn
             lblUsedFBA09.TabStop = true;
             lblUsedFBA09.Text = "FBM";
             lblUsedFBA09.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA09.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA09.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition13
             // 
@@ -1080,7 +1080,7 @@ namespace ExcelAddIn
             lblUsedFBA20.TabStop = true;
             lblUsedFBA20.Text = "FBM";
             lblUsedFBA20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA20.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA20.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblUsedFBA10
             // 
@@ -1093,7 +1093,7 @@ namespace ExcelAddIn
             lblUsedFBA10.TabStop = true;
             lblUsedFBA10.Text = "FBM";
             lblUsedFBA10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            lblUsedFBA10.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblCanISell_LinkClicked_1);
+            lblUsedFBA10.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(lblLink_LinkClicked);
             // 
             // lblCondition20
             // 

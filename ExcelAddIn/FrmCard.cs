@@ -25,7 +25,7 @@ namespace ExcelAddIn
         private IContainer components;
         private LinkLabel lblASIN;
         private Label lblTitle;
-        private Label label6;
+        private Label lblInputCodeCaption;
         private Label label8;
         private NumericUpDown numPurchasePrice;
         private Label label9;
@@ -152,8 +152,8 @@ namespace ExcelAddIn
         private Label lblUsedRating05;
         private Label lblUsedRating04;
         private Label lblUsedRating03;
-        private Label label137;
-        private Label label136;
+        private Label lblUsedOffersCount;
+        private Label lblNewOffersCount;
         private Label label153;
         private Label label152;
         private Label label151;
@@ -229,8 +229,8 @@ namespace ExcelAddIn
         private Label numFBAMonthlyStorage;
         private Label numFBAOrderHandling;
         private Label numFBAPickAndPack;
-        private Button button2;
-        private Button button1;
+        private Button btnDown;
+        private Button btnUp;
         private LinkLabel lblInputCode;
         private Label label12;
         private NumericUpDown numSuppShipping;

@@ -39,7 +39,7 @@ namespace ExcelAddIn
             this.group1 = this.Factory.CreateRibbonGroup();
             this.tabRentaTix = this.Factory.CreateRibbonTab();
             this.group2 = this.Factory.CreateRibbonGroup();
-            this.toggleButton1 = this.Factory.CreateRibbonToggleButton();
+            this.btnShowAnalysisForm = this.Factory.CreateRibbonToggleButton();
             this.separator1 = this.Factory.CreateRibbonSeparator();
             this.btnShowNewOffers = this.Factory.CreateRibbonToggleButton();
             this.btnShowUsedOffers = this.Factory.CreateRibbonToggleButton();
@@ -77,21 +77,21 @@ namespace ExcelAddIn
             // 
             // group2
             // 
-            this.group2.Items.Add(this.toggleButton1);
+            this.group2.Items.Add(this.btnShowAnalysisForm);
             this.group2.Items.Add(this.separator1);
             this.group2.Items.Add(this.btnShowNewOffers);
             this.group2.Items.Add(this.btnShowUsedOffers);
             this.group2.Label = "Analysis Form Settings";
             this.group2.Name = "group2";
             // 
-            // toggleButton1
+            // btnShowAnalysisForm
             // 
-            this.toggleButton1.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
-            this.toggleButton1.Image = ((System.Drawing.Image)(resources.GetObject("toggleButton1.Image")));
-            this.toggleButton1.Label = "Show Analysis Form";
-            this.toggleButton1.Name = "toggleButton1";
-            this.toggleButton1.ShowImage = true;
-            this.toggleButton1.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.toggleButton1_Click);
+            this.btnShowAnalysisForm.ControlSize = Microsoft.Office.Core.RibbonControlSize.RibbonControlSizeLarge;
+            this.btnShowAnalysisForm.Image = ((System.Drawing.Image)(resources.GetObject("btnShowAnalysisForm.Image")));
+            this.btnShowAnalysisForm.Label = "Show Analysis Form";
+            this.btnShowAnalysisForm.Name = "btnShowAnalysisForm";
+            this.btnShowAnalysisForm.ShowImage = true;
+            this.btnShowAnalysisForm.Click += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.btnShowAnalysisForm_Click);
             // 
             // separator1
             // 
@@ -194,7 +194,7 @@ namespace ExcelAddIn
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator1;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group4;
-        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButton1;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnShowAnalysisForm;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnShowNewOffers;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnShowUsedOffers;
         internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnHighlight;

@@ -11,7 +11,7 @@ namespace ExcelAddIn
             Global.SetHighlightButtonChecked += SetHighlightButtonChecked;
         }
 
-        private void toggleButton1_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
+        private void btnShowAnalysisForm_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
         {
             // Branches on whether the form exists rather than on toggle state, so a toggle that is
             // out of step still opens or closes correctly.
@@ -40,9 +40,9 @@ namespace ExcelAddIn
             }
 
             // The offer buttons work only while the form is open.
-            btnShowUsedOffers.Enabled = toggleButton1.Checked;
+            btnShowUsedOffers.Enabled = btnShowAnalysisForm.Checked;
 
-            btnShowNewOffers.Enabled = toggleButton1.Checked;
+            btnShowNewOffers.Enabled = btnShowAnalysisForm.Checked;
         }
 
         /// <summary>
@@ -51,9 +51,9 @@ namespace ExcelAddIn
         /// </summary>
         private void ToggleButtonEvent(object sender, FormClosingEventArgs e)
         {
-            toggleButton1.Checked = !toggleButton1.Checked;
+            btnShowAnalysisForm.Checked = !btnShowAnalysisForm.Checked;
 
-            toggleButton1_Click(null, null);
+            btnShowAnalysisForm_Click(null, null);
         }
 
         private void EnableHighlightButtonEvent(object sender, bool enabled)

@@ -47,7 +47,7 @@ namespace RentaTix.Tests
         private FrmCard OpenCard(int row)
         {
             Select(row);
-            Button("toggleButton1").PerformClick();
+            Button("btnShowAnalysisForm").PerformClick();
             return Global.FrmCard;
         }
 
@@ -89,7 +89,7 @@ namespace RentaTix.Tests
             Assert.Equal(19.99m, Card<NumericUpDown>("numSellingPrice").Value);
             Assert.Equal("11.19", Card<Label>("lblFBMNetProfit").Text);
             Assert.Equal("81%", Card<Label>("lblROIFBA").Text);
-            Assert.Equal("(Total:5 Competitive: 3)", Card<Label>("label136").Text);
+            Assert.Equal("(Total:5 Competitive: 3)", Card<Label>("lblNewOffersCount").Text);
             Assert.Equal("18.49", Card<Label>("lblNewPrice02").Text.Trim());
             Assert.Equal("(VG)", Card<Label>("lblCondition02").Text);
             Assert.True(Toggle("btnShowNewOffers").Enabled && Toggle("btnShowNewOffers").Checked);
@@ -97,18 +97,18 @@ namespace RentaTix.Tests
             card.Close();
 
             Assert.Null(Global.FrmCard);
-            Assert.False(Toggle("toggleButton1").Checked);
+            Assert.False(Toggle("btnShowAnalysisForm").Checked);
             Assert.False(Button("btnShowNewOffers").Enabled);
             Assert.False(Button("btnHighlight").Enabled);
 
             OpenCard(3);
-            Assert.True(Toggle("toggleButton1").Checked);
+            Assert.True(Toggle("btnShowAnalysisForm").Checked);
             Select(2);
             Assert.Equal("B000TEST01", Card<LinkLabel>("lblASIN").Text);
 
-            Button("toggleButton1").PerformClick();
+            Button("btnShowAnalysisForm").PerformClick();
             Assert.Null(Global.FrmCard);
-            Assert.False(Toggle("toggleButton1").Checked);
+            Assert.False(Toggle("btnShowAnalysisForm").Checked);
         }
 
         [Fact]
@@ -186,7 +186,7 @@ namespace RentaTix.Tests
             Assert.Equal("Data - Regular", _book.Sheet.Cells[2, 1].Style.Value);
             Assert.False(Toggle("btnHighlight").Checked);
 
-            Button("toggleButton1").PerformClick();
+            Button("btnShowAnalysisForm").PerformClick();
             Select(3);
             Button("btnHighlight").PerformClick();
             Assert.Equal("Data - Highlighted Info", _book.Sheet.Cells[3, 1].Style.Value);
@@ -230,20 +230,20 @@ namespace RentaTix.Tests
             OpenCard(2);
             _book.Sheet.Cells[3, 1].EntireRow.Hidden = true;
 
-            Card<Button>("button2").PerformClick();
+            Card<Button>("btnDown").PerformClick();
             Assert.Equal(4, _book.Application.ActiveCell.Row);
 
-            Card<Button>("button1").PerformClick();
+            Card<Button>("btnUp").PerformClick();
             Assert.Equal(2, _book.Application.ActiveCell.Row);
             Assert.Equal("B000TEST01", Card<LinkLabel>("lblASIN").Text);
 
-            Card<Button>("button1").PerformClick();
-            Card<Button>("button1").PerformClick();
+            Card<Button>("btnUp").PerformClick();
+            Card<Button>("btnUp").PerformClick();
             Assert.Equal(1, _book.Application.ActiveCell.Row);
 
             Select(2);
             _book.Sheet.Range[_book.Sheet.Cells[3, 1], _book.Sheet.Cells[Worksheet.MaxRows, 1]].EntireRow.Hidden = true;
-            Card<Button>("button2").PerformClick();
+            Card<Button>("btnDown").PerformClick();
             Assert.Equal(5, _book.Application.ActiveCell.Row);
         }
 
@@ -328,7 +328,7 @@ namespace RentaTix.Tests
             OpenCard(2);
             Cell(2, "Input Code (ASIN)").Value2 = "B000TEST01-B";
 
-            Raise(Card<Label>("label6"), "OnClick", EventArgs.Empty);
+            Raise(Card<Label>("lblInputCodeCaption"), "OnClick", EventArgs.Empty);
 
             Assert.Equal("B000TEST01-B", Card<LinkLabel>("lblInputCode").Text);
         }
