@@ -110,7 +110,7 @@ namespace ExcelAddIn
 
         #endregion
 
-        #region Decimal Extension Methods        
+        #region Decimal Value Methods
                
         private decimal GetDecimalValueOfColumn(Range currentCell, AmazonColumn column)
         {
@@ -135,9 +135,9 @@ namespace ExcelAddIn
             string columnName = Global.ColumnNames.FirstOrDefault(p => p.StartsWith("Input Code"));
             int columnIndex = Global.ColumnNames.IndexOf(columnName);
 
-            Microsoft.Office.Interop.Excel.Range ActiveCell = Global.Application.ActiveCell;
-            int activeRow = ActiveCell.Row;
-            lblInputCode.Text = (string)ActiveCell.Worksheet.Cells[activeRow, columnIndex + 1].Text;
+            Range activeCell = Global.Application.ActiveCell;
+            int activeRow = activeCell.Row;
+            lblInputCode.Text = (string)activeCell.Worksheet.Cells[activeRow, columnIndex + 1].Text;
         }
 
         private void lblLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -175,9 +175,9 @@ namespace ExcelAddIn
                 return;
             }
 
-            Microsoft.Office.Interop.Excel.Range ActiveCell = Global.Application.ActiveCell;
+            Range activeCell = Global.Application.ActiveCell;
 
-            int activeRow = ActiveCell.Row;
+            int activeRow = activeCell.Row;
 
             // Row 1 holds the column headers, so it is never overwritten with a price.
             if (activeRow == 1)
@@ -185,7 +185,7 @@ namespace ExcelAddIn
                 return;
             }
 
-            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.ASIN);
+            string asin = GetTextValueOfColumn(activeCell, AmazonColumn.ASIN);
 
             // Rows without an ASIN are not product rows and are left untouched.
             if (string.IsNullOrEmpty(asin))
@@ -198,8 +198,8 @@ namespace ExcelAddIn
             if (columnIndex >= 0)
             {
                 // ColumnNames is zero-based and Excel cells are one-based, hence the +1.
-                Microsoft.Office.Interop.Excel.Range spCell = Global.ActiveWorkSheet.Cells[activeRow, columnIndex + 1];
-                spCell.Value2 = numTarget.Value;
+                Range cell = Global.ActiveWorkSheet.Cells[activeRow, columnIndex + 1];
+                cell.Value2 = numTarget.Value;
             }
 
             // Refresh after writing so the panel reflects the recalculated row before the
@@ -244,8 +244,8 @@ namespace ExcelAddIn
                 return;
             }
 
-            Microsoft.Office.Interop.Excel.Range ActiveCell = Global.Application.ActiveCell;
-            string asin = GetTextValueOfColumn(ActiveCell, AmazonColumn.ASIN);
+            Range activeCell = Global.Application.ActiveCell;
+            string asin = GetTextValueOfColumn(activeCell, AmazonColumn.ASIN);
             // Without a product row the value is reset to zero.
             if (string.IsNullOrEmpty(asin))
             {

@@ -28,8 +28,8 @@ namespace ExcelAddIn
                 // "Input Code". In either case the card stays blank after the clear above.
                 if (inputCodeIndex < 0 || currentRow <= 1) return;
 
-                string link = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASIN);
-                string text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.ASIN);
+                string link = GetLinkOfColumn(currentCell, AmazonColumn.ASIN);
+                string text = GetTextValueOfColumn(currentCell, AmazonColumn.ASIN);
                 _amazonDomain = link.Replace(text, "").Replace("/dp/", "").Replace("https://www.", "").Replace("https://", "");
                 lblASIN.Text = text;
                 // An empty ASIN stops the refresh before any link data is set, so the link labels
@@ -37,7 +37,7 @@ namespace ExcelAddIn
                 if (string.IsNullOrEmpty(lblASIN.Text)) return;
                 lblASIN.Links[0].LinkData = link;
 
-                lblTitle.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Title);
+                lblTitle.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Title);
 
                 // Excel's Cells indexer is 1-based while the column list is 0-based, hence the +1.
                 lblInputCode.Text = currentCell.Worksheet.Cells[currentRow, inputCodeIndex + 1].Text;
@@ -55,112 +55,102 @@ namespace ExcelAddIn
                     lblInputCode.Links[0].Enabled = false;
                 }
 
-                //linkli
-                lblParentASIN.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Parent_ASIN);
+                lblParentASIN.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Parent_ASIN);
                 lblParentASIN.Links[0].LinkData = "https://www." + _amazonDomain + "/dp/" + lblParentASIN.Text;
 
-                lblHasMultiASIN.Visible = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Has_Multi_ASIN) == "Yes";
+                lblHasMultiASIN.Visible = GetTextValueOfColumn(currentCell, AmazonColumn.Has_Multi_ASIN) == "Yes";
 
                 lblCanISell.Links[0].LinkData = "https://sellercentral." + _amazonDomain + "/abis/listing/syh?asin=" + lblASIN.Text + "#offer";
                 lblCanISell.Text = "Can I Sell it?";
 
-                // linkli
-                lblKeepa.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Keepa_Link);
+                lblKeepa.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Keepa_Link);
                 lblKeepa.Text = "Keepa";
 
-                // linkli
-                lblEbay.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Ebay_Search_Link);
+                lblEbay.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Ebay_Search_Link);
                 lblEbay.Text = "Ebay";
 
-                // linkli
-                lblCCC.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.CamelCamelCamel_Link);
+                lblCCC.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.CamelCamelCamel_Link);
                 lblCCC.Text = "CCCamel";
 
-                // linkli
-                lblNewOffers.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_New_Offers);
+                lblNewOffers.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_New_Offers);
                 lblNewOffers.Text = "New";
 
                 // This is the same new-offers link with a Prime-eligible filter appended as a
                 // query parameter.
-                lblNewFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_New_Offers) + "&f_primeEligible=true";
+                lblNewFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_New_Offers) + "&f_primeEligible=true";
                 lblNewFBA.Text = "New FBA";
 
-                // linkli
-                lblUsed.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Used_Offers);
+                lblUsed.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Used_Offers);
                 lblUsed.Text = "Used";
 
-                lblUsedFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Used_Offers) + "&f_primeEligible=true";
+                lblUsedFBA.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Used_Offers) + "&f_primeEligible=true";
                 lblUsedFBA.Text = "Used FBA";
 
 
 
-                // linkli
-                lblUsedLN.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Like_New_Offers);
+                lblUsedLN.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Like_New_Offers);
                 lblUsedLN.Text = "Like New";
 
-                // linkli
-                lblUsedVG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Very_Good_Offers);
+                lblUsedVG.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Very_Good_Offers);
                 lblUsedVG.Text = "Very Good";
 
-                // linkli
-                lblUsedG.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Good_Offers);
+                lblUsedG.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Good_Offers);
                 lblUsedG.Text = "Good";
 
-                // linkli
-                lblUsedA.Links[0].LinkData = GetLinkOfColumn(currentCell, (AmazonColumn)AmazonColumn.Link_to_Acceptable_Offers);
+                lblUsedA.Links[0].LinkData = GetLinkOfColumn(currentCell, AmazonColumn.Link_to_Acceptable_Offers);
                 lblUsedA.Text = "Acceptable";
 
-                lblBSR.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Best_Sellers_Rank);
-                lblBSRPercentage.Text = "(" + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSR_Percent) + ")";
-                lblCategory.Text = "in " + GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.BSR_Category);
+                lblBSR.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Best_Sellers_Rank);
+                lblBSRPercentage.Text = "(" + GetTextValueOfColumn(currentCell, AmazonColumn.BSR_Percent) + ")";
+                lblCategory.Text = "in " + GetTextValueOfColumn(currentCell, AmazonColumn.BSR_Category);
 
-                lblDimensions.Text = GetDimensions(GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Package_Dimensions));
-                lblEstimatedSales.Text = string.Format("{0}    |    {1} per seller", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Estimated_Monthly_Sales),
-                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Estimated_Monthly_Share));
-                lblWeight.Text = string.Format("{0} | {1}", GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Weight),
-                    GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Dimensional_Weight));
+                lblDimensions.Text = GetDimensions(GetTextValueOfColumn(currentCell, AmazonColumn.Package_Dimensions));
+                lblEstimatedSales.Text = string.Format("{0}    |    {1} per seller", GetTextValueOfColumn(currentCell, AmazonColumn.Estimated_Monthly_Sales),
+                    GetTextValueOfColumn(currentCell, AmazonColumn.Estimated_Monthly_Share));
+                lblWeight.Text = string.Format("{0} | {1}", GetTextValueOfColumn(currentCell, AmazonColumn.Weight),
+                    GetTextValueOfColumn(currentCell, AmazonColumn.Dimensional_Weight));
 
-                numPurchasePrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Purchase_Price);
-                numSupplierPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Supplier_Package_Quantity);
-                numAmazonPackageQty.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Amazon_Package_Quantity); 
+                numPurchasePrice.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.Purchase_Price);
+                numSupplierPackageQty.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.Supplier_Package_Quantity);
+                numAmazonPackageQty.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.Amazon_Package_Quantity); 
 
-                numSuppShipping.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Supplier_Shipping);
-                numPrepCost.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Preparation_Cost);
-                lblCostofGood.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Cost_of_Good_Before_Shipping).ToString();
+                numSuppShipping.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.Supplier_Shipping);
+                numPrepCost.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.Preparation_Cost);
+                lblCostofGood.Text = GetDecimalValueOfColumn(currentCell, AmazonColumn.Cost_of_Good_Before_Shipping).ToString();
 
-                numSellingPrice.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.My_Selling_Price_To_Estimate_Fees);
+                numSellingPrice.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.My_Selling_Price_To_Estimate_Fees);
 
-                numReferral.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Referral_Fee);
-                numVariableClosing.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Variable_Closing_Fee);
-                numFBMTotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Total_Fees);
+                numReferral.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Referral_Fee);
+                numVariableClosing.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Variable_Closing_Fee);
+                numFBMTotalFees.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBM_Total_Fees);
 
-                numFBAWeightHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Weight_Handling_Fee);
-                numFBAPickAndPack.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Pick_And_Pack_Fee);
-                numFBAOrderHandling.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Order_Handling);
-                numFBAMonthlyStorage.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Monthly_Storage_Fee);
-                numFBATotalFees.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Total_Fees);
+                numFBAWeightHandling.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Weight_Handling_Fee);
+                numFBAPickAndPack.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Pick_And_Pack_Fee);
+                numFBAOrderHandling.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Order_Handling);
+                numFBAMonthlyStorage.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Monthly_Storage_Fee);
+                numFBATotalFees.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Total_Fees);
 
-                numBBNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Buybox_Landed_Price);
-                numBBUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Buybox_Landed_Price);
-                numListPrice.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.List_Price);
+                numBBNew.Text = GetTextValueOfColumn(currentCell, AmazonColumn.New_Buybox_Landed_Price);
+                numBBUsed.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Used_Buybox_Landed_Price);
+                numListPrice.Text = GetTextValueOfColumn(currentCell, AmazonColumn.List_Price);
 
-                numLowestFBANew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Lowest_FBA_Landed_Price);
-                numLowestFBMNew.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Lowest_FBM_Landed_Price);
-                numLowestFBAUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Lowest_FBA_Landed_Price);
-                numLowestFBMUsed.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Lowest_FBM_Landed_Price);
+                numLowestFBANew.Text = GetTextValueOfColumn(currentCell, AmazonColumn.New_Lowest_FBA_Landed_Price);
+                numLowestFBMNew.Text = GetTextValueOfColumn(currentCell, AmazonColumn.New_Lowest_FBM_Landed_Price);
+                numLowestFBAUsed.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Used_Lowest_FBA_Landed_Price);
+                numLowestFBMUsed.Text = GetTextValueOfColumn(currentCell, AmazonColumn.Used_Lowest_FBM_Landed_Price);
 
 
-                numShippingToCustomer.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Shipping_To_Customer);
-                numShippingToAmazon.Value = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Shipping_To_Amazon);
-                lblBEFBMPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Selling_Price_For_Break_Even).ToString();
-                lblBEFBAPrice.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Selling_Price_For_Break_Even).ToString();
+                numShippingToCustomer.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBM_Shipping_To_Customer);
+                numShippingToAmazon.Value = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBA_Shipping_To_Amazon);
+                lblBEFBMPrice.Text = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBM_Selling_Price_For_Break_Even).ToString();
+                lblBEFBAPrice.Text = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBA_Selling_Price_For_Break_Even).ToString();
 
-                lblFBMNetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Net_Profit).ToString();
-                lblFBANetProfit.Text = GetDecimalValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Net_Profit).ToString();
-                lblMarginFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_Net_Margin);
-                lblMarginFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_Net_Margin);
-                lblROIFBM.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBM_ROI);
-                lblROIFBA.Text = GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.FBA_ROI);
+                lblFBMNetProfit.Text = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBM_Net_Profit).ToString();
+                lblFBANetProfit.Text = GetDecimalValueOfColumn(currentCell, AmazonColumn.FBA_Net_Profit).ToString();
+                lblMarginFBM.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBM_Net_Margin);
+                lblMarginFBA.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_Net_Margin);
+                lblROIFBM.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBM_ROI);
+                lblROIFBA.Text = GetTextValueOfColumn(currentCell, AmazonColumn.FBA_ROI);
                 SetProfitColors(lblFBMNetProfit, false);
                 SetProfitColors(lblMarginFBM, false);
                 SetProfitColors(lblROIFBM, false);
@@ -202,12 +192,12 @@ namespace ExcelAddIn
                 int currentRow = currentCell != null ? currentCell.Row : 0;
                 // When there is no cell or the header row is selected, every slot is emptied and
                 // both counts show 0.
-                string newOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Lowest_New_Offers);
-                string usedOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Lowest_Used_Offers);
-                string newCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.New_Offers_Count);
+                string newOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, AmazonColumn.Lowest_New_Offers);
+                string usedOffersStr = currentRow <= 1 ? "" : GetTextValueOfColumn(currentCell, AmazonColumn.Lowest_Used_Offers);
+                string newCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, AmazonColumn.New_Offers_Count);
                 // A "-" count is shown as 0.
                 if (newCountStr == "-") newCountStr = "0";
-                string usedCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, (AmazonColumn)AmazonColumn.Used_Offers_Count);
+                string usedCountStr = currentRow <= 1 ? "0" : GetTextValueOfColumn(currentCell, AmazonColumn.Used_Offers_Count);
                 if (usedCountStr == "-") usedCountStr = "0";
                 // Offers are stored one per line in a single cell. A blank cell gives null, which
                 // counts as 0 competitive offers and clears all slots.
@@ -232,7 +222,7 @@ namespace ExcelAddIn
         {
             if (newOffersArr != null && newOffersArr.Length > i)
             {
-                bool IsFBA = newOffersArr[i].IndexOf("FBA Seller") >= 0;
+                bool isFba = newOffersArr[i].IndexOf("FBA Seller") >= 0;
                 if (newOffersArr[i].IndexOf("SellerId:") >= 0)
                 {
                     // The seller id is the text before the price marker, with the "SellerId: "
@@ -251,8 +241,8 @@ namespace ExcelAddIn
                 string[] offerParts = newOffersArr[i].Replace("Listing Price/Landed Price:", "").Replace("(New) (FBM Seller, Feedback Count/Rate: ", "/").Replace("(New) (FBA Seller, Feedback Count/Rate: ", "/").Replace("Less than", "<").Replace(")", "").Split(new char[] { '/' });
 
                 GetTheLabel("lblNewPrice", i).Text = offerParts[1]; // price
-                GetTheLabel("lblNewFBA", i).Text = IsFBA ? "FBA" : "FBM";
-                GetTheLabel("lblNewFBA", i).BackColor = IsFBA ? Color.Moccasin : _fbmColor;
+                GetTheLabel("lblNewFBA", i).Text = isFba ? "FBA" : "FBM";
+                GetTheLabel("lblNewFBA", i).BackColor = isFba ? Color.Moccasin : _fbmColor;
                 GetTheLabel("lblNewRating", i).Text = offerParts[2]; // count
                 // A rate without a percent sign is shown as "NEW".
                 GetTheLabel("lblNewPercentage", i).Text = offerParts[3].IndexOf('%') < 0 ? "NEW" : offerParts[3]; // rate
@@ -270,7 +260,7 @@ namespace ExcelAddIn
         {
             if (usedOffersArr != null && usedOffersArr.Length > i)
             {
-                bool IsFBA = usedOffersArr[i].IndexOf("FBA Seller") >= 0;
+                bool isFba = usedOffersArr[i].IndexOf("FBA Seller") >= 0;
                 if (usedOffersArr[i].IndexOf("SellerId:") >= 0)
                 {
                     int splitIndex = usedOffersArr[i].IndexOf("Listing Price/Landed Price:");
@@ -311,8 +301,8 @@ namespace ExcelAddIn
                 string[] offerParts = usedOffersArr[i].Replace("Listing Price/Landed Price:", "").Replace("(Like New)", "").Replace("(VeryGood)", "").Replace("(Good)", "").Replace("(Acceptable)", "").Replace("(FBM Seller, Feedback Count/Rate: ", "/").Replace("(FBA Seller, Feedback Count/Rate: ", "/").Replace("Less than", "<").Replace(")", "").Split(new char[] { '/' });
 
                 GetTheLabel("lblUsedPrice", i).Text = offerParts[1]; // price
-                GetTheLabel("lblUsedFBA", i).Text = IsFBA ? "FBA" : "FBM";
-                GetTheLabel("lblUsedFBA", i).BackColor = IsFBA ? Color.Moccasin : _fbmColor;
+                GetTheLabel("lblUsedFBA", i).Text = isFba ? "FBA" : "FBM";
+                GetTheLabel("lblUsedFBA", i).BackColor = isFba ? Color.Moccasin : _fbmColor;
                 GetTheLabel("lblUsedRating", i).Text = offerParts[2]; // count
                 GetTheLabel("lblUsedPercentage", i).Text = offerParts[3].IndexOf('%') < 0 ? "NEW" : offerParts[3]; // rate
             }
