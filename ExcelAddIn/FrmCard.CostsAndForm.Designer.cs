@@ -1,11 +1,4 @@
-using System;
-using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
-using RentaTix.BusinessObjects;
-using Office = Microsoft.Office.Core;
-using Excel = Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Tools.Excel;
-using System.Drawing;
 
 
 namespace ExcelAddIn

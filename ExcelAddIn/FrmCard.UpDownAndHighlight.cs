@@ -93,7 +93,7 @@ namespace ExcelAddIn
                     // selected.
                     selectedCell = (Range)Global.ActiveWorkSheet.Cells[selectedCell.Row, 1];
 
-                    selectedCell.Style = isChecked ? "Data - Highlighted Info" : "Data - Regular";
+                    selectedCell.Style = isChecked ? Consts.STYLE_HIGHLIHTED_DATA : Consts.STYLE_REGULAR_DATA;
 
                     HighlightButtonArgs args = new HighlightButtonArgs
                     {

@@ -72,10 +72,10 @@ namespace ExcelAddIn
 
         public static FrmCard FrmCard { get; set; } = null;
         /// <summary>
-        /// Function is hiittted wwhenenver selection is chhanged in sheet -- event
+        /// Raised by the sheet whenever its selection changes.
         /// </summary>
-        /// <param name="Target"></param>
-        private static void CellSelectionChange(Range Target)
+        /// <param name="target"></param>
+        private static void CellSelectionChange(Range target)
         {
             try
             {
@@ -99,22 +99,22 @@ namespace ExcelAddIn
                 EnableHighlightButton?.Invoke(null, true);
                 Range currentCell = ActiveWorkSheet.Cells[CurrentRow, 1];
                 Style style = currentCell.Style;
-                SetHighlightButtonChecked?.Invoke(null, new HighlightButtonArgs() { IsChecked = style.Value == "Data - Highlighted Info", IsFromRibbon = false });
-                FrmCard?.SetHighlightCheckBox(true, style.Value == "Data - Highlighted Info");
+                SetHighlightButtonChecked?.Invoke(null, new HighlightButtonArgs() { IsChecked = style.Value == Consts.STYLE_HIGHLIHTED_DATA, IsFromRibbon = false });
+                FrmCard?.SetHighlightCheckBox(true, style.Value == Consts.STYLE_HIGHLIHTED_DATA);
                 return;
             }
             EnableHighlightButton?.Invoke(null, false);
         }
         /// <summary>
-        /// This will help us to trigger the celll select event when we switch over excel
+        /// Raises the sheet's selection-change event for the current cell, e.g. when the card is opened.
         /// </summary>
         public static void TriggerCellSelectionChange()
         {
             var currentCell = Application.ActiveCell;
             // Selecting a neighbouring cell and then the original one makes Excel raise the
             // selection-change event without moving the user's selection.
-            Range Target = ActiveWorkSheet.Cells[currentCell.Row, currentCell.Column + 1];
-            Target.Select();
+            Range target = ActiveWorkSheet.Cells[currentCell.Row, currentCell.Column + 1];
+            target.Select();
             currentCell.Select();
         }
 
@@ -141,8 +141,8 @@ namespace ExcelAddIn
         public static void HighlightTheProduct(bool isHighlighted)
         {
             var currentCell = Application.ActiveCell;
-            Range currentRow = ActiveWorkSheet.Cells[currentCell.Row, 1];
-            currentRow.Style = isHighlighted ? "Data - Highlighted Info" : "Data - Regular";
+            Range firstCell = ActiveWorkSheet.Cells[currentCell.Row, 1];
+            firstCell.Style = isHighlighted ? Consts.STYLE_HIGHLIHTED_DATA : Consts.STYLE_REGULAR_DATA;
             FrmCard?.HighlightTheProduct(isHighlighted, true);
         }
 
@@ -153,12 +153,10 @@ namespace ExcelAddIn
         public static void SetPricesAndCostsForFlip(bool isUsed = false)
         {
             Initialize();
-            var currentRow = CurrentCell.Row;
             int columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Purchase_Price));
             // UsedRange counts rows from the first used row, so this equals the last row only when
             // the used range starts at row 1. A sheet with the header row alone has no row to set.
             int lastRow = ActiveWorkSheet.UsedRange.Rows.Count;
-            int lastColumn = ActiveWorkSheet.UsedRange.Columns.Count;
             if (lastRow < 2)
             {
                 return;
@@ -191,14 +189,7 @@ namespace ExcelAddIn
             // Supplier shipping is set to zero for both used and new items.
             columnIndex = ColumnNames.IndexOf(ExcelColumnName(AmazonColumn.Supplier_Shipping));
             targetRange = ActiveWorkSheet.Range[ActiveWorkSheet.Cells[2, columnIndex + 1], ActiveWorkSheet.Cells[lastRow, columnIndex + 1]];
-            if (isUsed)
-            {
-                targetRange.Value2 = 0;
-            }
-            else
-            {
-                targetRange.Value2 = 0;
-            }
+            targetRange.Value2 = 0;
         }
 
         /// <summary>
