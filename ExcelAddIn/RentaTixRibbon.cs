@@ -75,7 +75,7 @@ namespace ExcelAddIn
             // With the form open, the form handles highlighting; otherwise Global does.
             if (Global.FrmCard != null)
             {
-                Global.FrmCard?.HighlightTheProduct(btnHighlight.Checked, true);
+                Global.FrmCard.HighlightTheProduct(btnHighlight.Checked, true);
             }
             else
             {

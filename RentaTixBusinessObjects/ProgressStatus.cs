@@ -23,7 +23,7 @@ namespace RentaTix.BusinessObjects
         private static object _processedInputLock = new object();
         private static object _inputCountLock = new object();
         private static object _currProcessLock = new object();
-        private static object _lockApiResponseTime = new object();
+        private static object _apiResponseTimeLock = new object();
 
         public ProgressStatus()
         {
@@ -88,7 +88,7 @@ namespace RentaTix.BusinessObjects
 
         public void SetApiAverageResponseTime(decimal apiAverageResponseTime)
         {
-            lock (_lockApiResponseTime)
+            lock (_apiResponseTimeLock)
             {
                 ApiAverageResponseTime = apiAverageResponseTime;
             }
